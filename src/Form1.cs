@@ -1,0 +1,146 @@
+using System;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Lightning_Web_Beta_
+{
+	public partial class Form1
+	{
+		private int my_variable;
+
+		public Form1()
+		{
+			Load += Form1_Load;
+			my_variable = 0;
+			InitializeComponent();
+		}
+
+		void Done(object sender, WebBrowserDocumentCompletedEventArgs e)
+		{
+			TabControl1.SelectedTab.Text = ((WebBrowser)TabControl1.SelectedTab.Controls[0]).DocumentTitle;
+			ComboBox1.Text = ((WebBrowser)TabControl1.SelectedTab.Controls[0]).Url.ToString();
+		}
+
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			WebBrowser bbrowser = new WebBrowser();
+			TabControl1.TabPages.Add("New Page");
+			bbrowser.Name = "Web browser";
+			bbrowser.Dock = DockStyle.Fill;
+			TabControl1.SelectedTab.Controls.Add(bbrowser);
+			bbrowser.DocumentCompleted += Done;
+			my_variable += 1;
+			((WebBrowser)TabControl1.SelectedTab.Controls[0]).GoHome();
+			foreach (string i in My.MySettingsProperty.Settings.Bookmarks)
+				ComboBox2.Items.Add(i);
+		}
+
+		private void WebsitePropertiesToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			((WebBrowser)TabControl1.SelectedTab.Controls[0]).ShowPropertiesDialog();
+		}
+
+		private void Button1_Click(object sender, EventArgs e)
+		{
+			((WebBrowser)TabControl1.SelectedTab.Controls[0]).GoBack();
+		}
+
+		private void Button2_Click(object sender, EventArgs e)
+		{
+			((WebBrowser)TabControl1.SelectedTab.Controls[0]).GoForward();
+		}
+
+		private void Button3_Click(object sender, EventArgs e)
+		{
+			((WebBrowser)TabControl1.SelectedTab.Controls[0]).Refresh();
+		}
+
+		private void Button4_Click(object sender, EventArgs e)
+		{
+			((WebBrowser)TabControl1.SelectedTab.Controls[0]).Stop();
+		}
+
+		private void Button5_Click(object sender, EventArgs e)
+		{
+			((WebBrowser)TabControl1.SelectedTab.Controls[0]).GoHome();
+		}
+
+		private void Button6_Click(object sender, EventArgs e)
+		{
+			((WebBrowser)TabControl1.SelectedTab.Controls[0]).Navigate(ComboBox1.Text);
+		}
+
+		private void SettingsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			My.MyProject.Forms.Settings.ShowDialog();
+		}
+
+		private void Button7_Click(object sender, EventArgs e)
+		{
+			if (Conversions.ToDouble(My.MySettingsProperty.Settings.Search) == 1)
+				((WebBrowser)TabControl1.SelectedTab.Controls[0]).Navigate("http://www.google.com/search?q=" + Uri.EscapeDataString(TextBox1.Text));
+			if (Conversions.ToDouble(My.MySettingsProperty.Settings.Search) == 2)
+				((WebBrowser)TabControl1.SelectedTab.Controls[0]).Navigate("http://www.youtube.com/results?search_query=" + Uri.EscapeDataString(TextBox1.Text));
+			if (Conversions.ToDouble(My.MySettingsProperty.Settings.Search) == 3)
+				((WebBrowser)TabControl1.SelectedTab.Controls[0]).Navigate("http://www.bing.com/?scope=web&mkt=en-IN&q=" + Uri.EscapeDataString(TextBox1.Text));
+		}
+
+		private void BookmarkThisPageToolStripMenuItem1_Click(object sender, EventArgs e)
+		{
+			My.MySettingsProperty.Settings.Bookmarks.Add((((WebBrowser)TabControl1.SelectedTab.Controls[0]).Url.ToString()));
+			ComboBox2.Items.Clear();
+			foreach (string i in My.MySettingsProperty.Settings.Bookmarks)
+				ComboBox2.Items.Add(i);
+		}
+
+		private void ClearAllBookmarksToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			My.MySettingsProperty.Settings.Bookmarks.Clear();
+			ComboBox2.Items.Clear();
+		}
+
+		private void GoToSelectedBookmarkToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (ComboBox2.SelectedItem == null)
+				return;
+			{
+				var withBlock = ( ( WebBrowser ) TabControl1.SelectedTab.Controls[0] );
+				NewLateBinding.LateCall(withBlock, null, "Navigate", new object[] { ComboBox2.SelectedItem }, null, null, null, true);
+			}
+		}
+
+		private void ExitToolStripMenuItem1_Click(object sender, EventArgs e)
+		{
+			ProjectData.EndApp();
+		}
+
+		private void Button8_Click(object sender, EventArgs e)
+		{
+			WebBrowser bbrowser = new WebBrowser();
+			TabControl1.TabPages.Add("New Page");
+			TabControl1.SelectTab(my_variable);
+			bbrowser.Name = "Web Browser";
+			bbrowser.Dock = DockStyle.Fill;
+			TabControl1.SelectedTab.Controls.Add(bbrowser);
+			bbrowser.DocumentCompleted += Done;
+			my_variable += 1;
+			((WebBrowser)TabControl1.SelectedTab.Controls[0]).GoHome();
+		}
+
+		private void Button9_Click(object sender, EventArgs e)
+		{
+			if (TabControl1.TabPages.Count != 1)
+			{
+				TabControl1.TabPages.RemoveAt(TabControl1.SelectedIndex);
+				TabControl1.SelectTab(TabControl1.TabPages.Count - 1);
+				my_variable -= 1;
+			}
+		}
+
+		private void Button10_Click(object sender, EventArgs e)
+		{
+			((WebBrowser)TabControl1.SelectedTab.Controls[0]).Navigate("www.facebook.com");
+		}
+	}
+}
