@@ -18,8 +18,9 @@ namespace Lightning_Web_Beta_
 
 		void Done(object sender, WebBrowserDocumentCompletedEventArgs e)
 		{
-			TabControl1.SelectedTab.Text = ((WebBrowser)TabControl1.SelectedTab.Controls[0]).DocumentTitle;
-			ComboBox1.Text = ((WebBrowser)TabControl1.SelectedTab.Controls[0]).Url.ToString();
+			((WebBrowser)sender).Parent.Text = ((WebBrowser)sender).DocumentTitle;
+			if (((WebBrowser)sender).Parent == TabControl1.SelectedTab)
+				ComboBox1.Text = ((WebBrowser)sender).Url.ToString();
 		}
 
 		private void Form1_Load(object sender, EventArgs e)
@@ -132,7 +133,9 @@ namespace Lightning_Web_Beta_
 		{
 			if (TabControl1.TabPages.Count != 1)
 			{
+				TabPage closed = TabControl1.SelectedTab;
 				TabControl1.TabPages.RemoveAt(TabControl1.SelectedIndex);
+				closed.Dispose();
 				TabControl1.SelectTab(TabControl1.TabPages.Count - 1);
 				my_variable -= 1;
 			}

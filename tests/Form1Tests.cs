@@ -182,6 +182,12 @@ namespace Lightning_Web_Beta_.Tests
 			Go(path);
 			Assert.Equal("Went there", Title);
 			Assert.Equal(new Uri(path).ToString(), form.ComboBox1.Text);
+			// A page that finishes behind the selected tab names its own tab and leaves the Url box alone.
+			form.ComboBox1.Text = Page("behind.html", "Behind");
+			form.Button6.PerformClick();
+			Load(() => form.Button8.PerformClick());
+			WaitFor(() => form.TabControl1.TabPages[0].Text == "Behind");
+			Assert.Equal("about:blank", form.ComboBox1.Text);
 		}
 
 		[Fact]
