@@ -7,12 +7,12 @@ namespace Lightning_Web_Beta_
 {
 	public partial class Form1
 	{
-		private int my_variable;
+		private int tabCount;
 
 		public Form1()
 		{
 			Load += Form1_Load;
-			my_variable = 0;
+			tabCount = 0;
 			InitializeComponent();
 		}
 
@@ -25,13 +25,13 @@ namespace Lightning_Web_Beta_
 
 		private void Form1_Load(object sender, EventArgs e)
 		{
-			WebBrowser bbrowser = new WebBrowser();
+			WebBrowser browser = new WebBrowser();
 			TabControl1.TabPages.Add("New Page");
-			bbrowser.Name = "Web browser";
-			bbrowser.Dock = DockStyle.Fill;
-			TabControl1.SelectedTab.Controls.Add(bbrowser);
-			bbrowser.DocumentCompleted += Done;
-			my_variable += 1;
+			browser.Name = "Web browser";
+			browser.Dock = DockStyle.Fill;
+			TabControl1.SelectedTab.Controls.Add(browser);
+			browser.DocumentCompleted += Done;
+			tabCount += 1;
 			((WebBrowser)TabControl1.SelectedTab.Controls[0]).GoHome();
 			foreach (string i in My.MySettingsProperty.Settings.Bookmarks)
 				ComboBox2.Items.Add(i);
@@ -89,7 +89,7 @@ namespace Lightning_Web_Beta_
 
 		private void BookmarkThisPageToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
-			My.MySettingsProperty.Settings.Bookmarks.Add((((WebBrowser)TabControl1.SelectedTab.Controls[0]).Url.ToString()));
+			My.MySettingsProperty.Settings.Bookmarks.Add(((WebBrowser)TabControl1.SelectedTab.Controls[0]).Url.ToString());
 			ComboBox2.Items.Clear();
 			foreach (string i in My.MySettingsProperty.Settings.Bookmarks)
 				ComboBox2.Items.Add(i);
@@ -105,10 +105,7 @@ namespace Lightning_Web_Beta_
 		{
 			if (ComboBox2.SelectedItem == null)
 				return;
-			{
-				var withBlock = ( ( WebBrowser ) TabControl1.SelectedTab.Controls[0] );
-				NewLateBinding.LateCall(withBlock, null, "Navigate", new object[] { ComboBox2.SelectedItem }, null, null, null, true);
-			}
+			((WebBrowser)TabControl1.SelectedTab.Controls[0]).Navigate((string)ComboBox2.SelectedItem);
 		}
 
 		private void ExitToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -118,14 +115,14 @@ namespace Lightning_Web_Beta_
 
 		private void Button8_Click(object sender, EventArgs e)
 		{
-			WebBrowser bbrowser = new WebBrowser();
+			WebBrowser browser = new WebBrowser();
 			TabControl1.TabPages.Add("New Page");
-			TabControl1.SelectTab(my_variable);
-			bbrowser.Name = "Web Browser";
-			bbrowser.Dock = DockStyle.Fill;
-			TabControl1.SelectedTab.Controls.Add(bbrowser);
-			bbrowser.DocumentCompleted += Done;
-			my_variable += 1;
+			TabControl1.SelectTab(tabCount);
+			browser.Name = "Web Browser";
+			browser.Dock = DockStyle.Fill;
+			TabControl1.SelectedTab.Controls.Add(browser);
+			browser.DocumentCompleted += Done;
+			tabCount += 1;
 			((WebBrowser)TabControl1.SelectedTab.Controls[0]).GoHome();
 		}
 
@@ -137,7 +134,7 @@ namespace Lightning_Web_Beta_
 				TabControl1.TabPages.RemoveAt(TabControl1.SelectedIndex);
 				closed.Dispose();
 				TabControl1.SelectTab(TabControl1.TabPages.Count - 1);
-				my_variable -= 1;
+				tabCount -= 1;
 			}
 		}
 
