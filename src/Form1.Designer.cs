@@ -374,16 +374,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(WebsitePropertiesToolStripMenuItem_Click);
 				if (_WebsitePropertiesToolStripMenuItem != null)
 				{
-					_WebsitePropertiesToolStripMenuItem.Click -= value_default;
+					_WebsitePropertiesToolStripMenuItem.Click -= WebsitePropertiesToolStripMenuItem_Click;
 				}
 
 				_WebsitePropertiesToolStripMenuItem = value;
 				if (_WebsitePropertiesToolStripMenuItem != null)
 				{
-					_WebsitePropertiesToolStripMenuItem.Click += value_default;
+					_WebsitePropertiesToolStripMenuItem.Click += WebsitePropertiesToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -397,16 +396,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button1_Click);
 				if (_Button1 != null)
 				{
-					_Button1.Click -= value_default;
+					_Button1.Click -= Button1_Click;
 				}
 
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += value_default;
+					_Button1.Click += Button1_Click;
 				}
 			}
 		}
@@ -420,16 +418,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button2_Click);
 				if (_Button2 != null)
 				{
-					_Button2.Click -= value_default;
+					_Button2.Click -= Button2_Click;
 				}
 
 				_Button2 = value;
 				if (_Button2 != null)
 				{
-					_Button2.Click += value_default;
+					_Button2.Click += Button2_Click;
 				}
 			}
 		}
@@ -443,16 +440,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button3_Click);
 				if (_Button3 != null)
 				{
-					_Button3.Click -= value_default;
+					_Button3.Click -= Button3_Click;
 				}
 
 				_Button3 = value;
 				if (_Button3 != null)
 				{
-					_Button3.Click += value_default;
+					_Button3.Click += Button3_Click;
 				}
 			}
 		}
@@ -466,16 +462,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button4_Click);
 				if (_Button4 != null)
 				{
-					_Button4.Click -= value_default;
+					_Button4.Click -= Button4_Click;
 				}
 
 				_Button4 = value;
 				if (_Button4 != null)
 				{
-					_Button4.Click += value_default;
+					_Button4.Click += Button4_Click;
 				}
 			}
 		}
@@ -489,16 +484,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button5_Click);
 				if (_Button5 != null)
 				{
-					_Button5.Click -= value_default;
+					_Button5.Click -= Button5_Click;
 				}
 
 				_Button5 = value;
 				if (_Button5 != null)
 				{
-					_Button5.Click += value_default;
+					_Button5.Click += Button5_Click;
 				}
 			}
 		}
@@ -522,16 +516,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button6_Click);
 				if (_Button6 != null)
 				{
-					_Button6.Click -= value_default;
+					_Button6.Click -= Button6_Click;
 				}
 
 				_Button6 = value;
 				if (_Button6 != null)
 				{
-					_Button6.Click += value_default;
+					_Button6.Click += Button6_Click;
 				}
 			}
 		}
@@ -605,16 +598,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button7_Click);
 				if (_Button7 != null)
 				{
-					_Button7.Click -= value_default;
+					_Button7.Click -= Button7_Click;
 				}
 
 				_Button7 = value;
 				if (_Button7 != null)
 				{
-					_Button7.Click += value_default;
+					_Button7.Click += Button7_Click;
 				}
 			}
 		}
@@ -638,16 +630,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(SettingsToolStripMenuItem_Click);
 				if (_SettingsToolStripMenuItem != null)
 				{
-					_SettingsToolStripMenuItem.Click -= value_default;
+					_SettingsToolStripMenuItem.Click -= SettingsToolStripMenuItem_Click;
 				}
 
 				_SettingsToolStripMenuItem = value;
 				if (_SettingsToolStripMenuItem != null)
 				{
-					_SettingsToolStripMenuItem.Click += value_default;
+					_SettingsToolStripMenuItem.Click += SettingsToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -681,16 +672,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(BookmarkThisPageToolStripMenuItem1_Click);
 				if (_BookmarkThisPageToolStripMenuItem1 != null)
 				{
-					_BookmarkThisPageToolStripMenuItem1.Click -= value_default;
+					_BookmarkThisPageToolStripMenuItem1.Click -= BookmarkThisPageToolStripMenuItem1_Click;
 				}
 
 				_BookmarkThisPageToolStripMenuItem1 = value;
 				if (_BookmarkThisPageToolStripMenuItem1 != null)
 				{
-					_BookmarkThisPageToolStripMenuItem1.Click += value_default;
+					_BookmarkThisPageToolStripMenuItem1.Click += BookmarkThisPageToolStripMenuItem1_Click;
 				}
 			}
 		}
@@ -704,16 +694,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(ClearAllBookmarksToolStripMenuItem_Click);
 				if (_ClearAllBookmarksToolStripMenuItem != null)
 				{
-					_ClearAllBookmarksToolStripMenuItem.Click -= value_default;
+					_ClearAllBookmarksToolStripMenuItem.Click -= ClearAllBookmarksToolStripMenuItem_Click;
 				}
 
 				_ClearAllBookmarksToolStripMenuItem = value;
 				if (_ClearAllBookmarksToolStripMenuItem != null)
 				{
-					_ClearAllBookmarksToolStripMenuItem.Click += value_default;
+					_ClearAllBookmarksToolStripMenuItem.Click += ClearAllBookmarksToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -727,16 +716,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(GoToSelectedBookmarkToolStripMenuItem_Click);
 				if (_GoToSelectedBookmarkToolStripMenuItem != null)
 				{
-					_GoToSelectedBookmarkToolStripMenuItem.Click -= value_default;
+					_GoToSelectedBookmarkToolStripMenuItem.Click -= GoToSelectedBookmarkToolStripMenuItem_Click;
 				}
 
 				_GoToSelectedBookmarkToolStripMenuItem = value;
 				if (_GoToSelectedBookmarkToolStripMenuItem != null)
 				{
-					_GoToSelectedBookmarkToolStripMenuItem.Click += value_default;
+					_GoToSelectedBookmarkToolStripMenuItem.Click += GoToSelectedBookmarkToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -750,16 +738,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(ExitToolStripMenuItem1_Click);
 				if (_ExitToolStripMenuItem1 != null)
 				{
-					_ExitToolStripMenuItem1.Click -= value_default;
+					_ExitToolStripMenuItem1.Click -= ExitToolStripMenuItem1_Click;
 				}
 
 				_ExitToolStripMenuItem1 = value;
 				if (_ExitToolStripMenuItem1 != null)
 				{
-					_ExitToolStripMenuItem1.Click += value_default;
+					_ExitToolStripMenuItem1.Click += ExitToolStripMenuItem1_Click;
 				}
 			}
 		}
@@ -773,16 +760,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button8_Click);
 				if (_Button8 != null)
 				{
-					_Button8.Click -= value_default;
+					_Button8.Click -= Button8_Click;
 				}
 
 				_Button8 = value;
 				if (_Button8 != null)
 				{
-					_Button8.Click += value_default;
+					_Button8.Click += Button8_Click;
 				}
 			}
 		}
@@ -796,16 +782,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button9_Click);
 				if (_Button9 != null)
 				{
-					_Button9.Click -= value_default;
+					_Button9.Click -= Button9_Click;
 				}
 
 				_Button9 = value;
 				if (_Button9 != null)
 				{
-					_Button9.Click += value_default;
+					_Button9.Click += Button9_Click;
 				}
 			}
 		}
@@ -819,16 +804,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button10_Click);
 				if (_Facebookbutton != null)
 				{
-					_Facebookbutton.Click -= value_default;
+					_Facebookbutton.Click -= Button10_Click;
 				}
 
 				_Facebookbutton = value;
 				if (_Facebookbutton != null)
 				{
-					_Facebookbutton.Click += value_default;
+					_Facebookbutton.Click += Button10_Click;
 				}
 			}
 		}

@@ -114,16 +114,15 @@ namespace Lightning_Web_Beta_
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button1_Click);
 				if (_Button1 != null)
 				{
-					_Button1.Click -= value_default;
+					_Button1.Click -= Button1_Click;
 				}
 
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += value_default;
+					_Button1.Click += Button1_Click;
 				}
 			}
 		}
