@@ -43,9 +43,9 @@ namespace Lightning_Web_Beta_
 			this.FileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.WebsitePropertiesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.ExitToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-			this.ExitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.ToolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.SettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.BookmarkThisPageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.BookmarksOptionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.BookmarkThisPageToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
 			this.ClearAllBookmarksToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.GoToSelectedBookmarkToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -76,8 +76,8 @@ namespace Lightning_Web_Beta_
 			this.MenuStrip1.BackColor = System.Drawing.Color.Cornsilk;
 			this.MenuStrip1.Items.AddRange(new ToolStripItem[] {
 				this.FileToolStripMenuItem,
-				this.ExitToolStripMenuItem,
-				this.BookmarkThisPageToolStripMenuItem
+				this.ToolsToolStripMenuItem,
+				this.BookmarksOptionsToolStripMenuItem
 			});
 			this.MenuStrip1.Location = new System.Drawing.Point(0, 0);
 			this.MenuStrip1.Name = "MenuStrip1";
@@ -107,14 +107,14 @@ namespace Lightning_Web_Beta_
 			this.ExitToolStripMenuItem1.Size = new System.Drawing.Size(172, 22);
 			this.ExitToolStripMenuItem1.Text = "Exit";
 			// 
-			// ExitToolStripMenuItem
+			// ToolsToolStripMenuItem
 			// 
-			this.ExitToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
+			this.ToolsToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
 				this.SettingsToolStripMenuItem
 			});
-			this.ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
-			this.ExitToolStripMenuItem.Size = new System.Drawing.Size(48, 20);
-			this.ExitToolStripMenuItem.Text = "Tools";
+			this.ToolsToolStripMenuItem.Name = "ToolsToolStripMenuItem";
+			this.ToolsToolStripMenuItem.Size = new System.Drawing.Size(48, 20);
+			this.ToolsToolStripMenuItem.Text = "Tools";
 			// 
 			// SettingsToolStripMenuItem
 			// 
@@ -122,16 +122,16 @@ namespace Lightning_Web_Beta_
 			this.SettingsToolStripMenuItem.Size = new System.Drawing.Size(116, 22);
 			this.SettingsToolStripMenuItem.Text = "Settings";
 			// 
-			// BookmarkThisPageToolStripMenuItem
+			// BookmarksOptionsToolStripMenuItem
 			// 
-			this.BookmarkThisPageToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
+			this.BookmarksOptionsToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
 				this.BookmarkThisPageToolStripMenuItem1,
 				this.ClearAllBookmarksToolStripMenuItem,
 				this.GoToSelectedBookmarkToolStripMenuItem
 			});
-			this.BookmarkThisPageToolStripMenuItem.Name = "BookmarkThisPageToolStripMenuItem";
-			this.BookmarkThisPageToolStripMenuItem.Size = new System.Drawing.Size(121, 20);
-			this.BookmarkThisPageToolStripMenuItem.Text = "Bookmarks options";
+			this.BookmarksOptionsToolStripMenuItem.Name = "BookmarksOptionsToolStripMenuItem";
+			this.BookmarksOptionsToolStripMenuItem.Size = new System.Drawing.Size(121, 20);
+			this.BookmarksOptionsToolStripMenuItem.Text = "Bookmarks options";
 			// 
 			// BookmarkThisPageToolStripMenuItem1
 			// 
@@ -540,15 +540,15 @@ namespace Lightning_Web_Beta_
 		}
 		private System.Windows.Forms.TabControl _TabControl1;
 
-		internal virtual System.Windows.Forms.ToolStripMenuItem ExitToolStripMenuItem
+		internal virtual System.Windows.Forms.ToolStripMenuItem ToolsToolStripMenuItem
 		{
 			[DebuggerNonUserCode()]
-			get { return _ExitToolStripMenuItem; }
+			get { return _ToolsToolStripMenuItem; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode()]
-			set { _ExitToolStripMenuItem = value; }
+			set { _ToolsToolStripMenuItem = value; }
 		}
-		private System.Windows.Forms.ToolStripMenuItem _ExitToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem _ToolsToolStripMenuItem;
 
 		internal virtual System.Windows.Forms.Label Label1
 		{
@@ -644,15 +644,15 @@ namespace Lightning_Web_Beta_
 		}
 		private System.Windows.Forms.ToolStripMenuItem _SettingsToolStripMenuItem;
 
-		internal virtual System.Windows.Forms.ToolStripMenuItem BookmarkThisPageToolStripMenuItem
+		internal virtual System.Windows.Forms.ToolStripMenuItem BookmarksOptionsToolStripMenuItem
 		{
 			[DebuggerNonUserCode()]
-			get { return _BookmarkThisPageToolStripMenuItem; }
+			get { return _BookmarksOptionsToolStripMenuItem; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode()]
-			set { _BookmarkThisPageToolStripMenuItem = value; }
+			set { _BookmarksOptionsToolStripMenuItem = value; }
 		}
-		private System.Windows.Forms.ToolStripMenuItem _BookmarkThisPageToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem _BookmarksOptionsToolStripMenuItem;
 
 		internal virtual System.Windows.Forms.ComboBox ComboBox2
 		{
